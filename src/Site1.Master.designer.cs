@@ -1,0 +1,8 @@
+namespace EventAggregatorExample {
+  public partial class Site1 {
+    protected global::System.Web.UI.WebControls.ContentPlaceHolder head;
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    protected global::EventAggregatorExample.WebUserControl1 uiButton;
+    protected global::System.Web.UI.WebControls.ContentPlaceHolder ContentPlaceHolder1;
+  }
+}
